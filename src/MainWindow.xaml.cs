@@ -1,10 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using Vision.Client;
-using Vision.Client.Managers;
-using Vision.Client.Mediation.Worker;
 using Vision.Core.Logging.Loggers;
-using Vision.Core.Security;
 
 namespace SightClient
 {
