@@ -34,9 +34,9 @@ namespace SightClient
 
         public static void StaticExit(int exitCode)
         {
-            // Set before Shutdown so this value becomes the process exit code.
+            // Main returns what Run returns, the code handed to Shutdown: that is the process exit code.
             Environment.ExitCode = exitCode;
-            _app.Shutdown();
+            _app.Shutdown(exitCode);
         }
     }
 }
