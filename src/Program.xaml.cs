@@ -5,7 +5,7 @@ using Vision.Core.Logging.Loggers;
 
 namespace SightClient
 {
-    public class Program : System.Windows.Application
+    public class Program : Application
     {
         // Console dim essentials (not an issue in WPF)
         const int ConsoleWidth = 200;
