@@ -11,8 +11,7 @@ namespace SightClient
         {
             // The window is created and shown while App is being constructed, before Run starts
             // the message loop.
-            MainWindow wnd = new MainWindow();
-            wnd.Show();
+            new MainWindow().Show();
         }
     }
 }
